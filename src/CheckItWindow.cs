@@ -1,5 +1,4 @@
 using System.Windows;
-using CommonControls;
 using System.Windows.Forms;
 
 namespace Jalnetro.ReadAndWrite.CheckIt
